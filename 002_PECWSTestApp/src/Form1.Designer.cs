@@ -1258,6 +1258,7 @@ namespace PECWSTestApp
             this.addReqDoc_decryptCmd.TabIndex = 5;
             this.addReqDoc_decryptCmd.Text = "Decrypt";
             this.addReqDoc_decryptCmd.UseVisualStyleBackColor = true;
+            this.addReqDoc_decryptCmd.Click += new System.EventHandler(this.addReqDoc_decryptCmd_Click);
             // 
             // addReqDoc_encryptedInputTextUx
             // 

@@ -444,6 +444,20 @@ namespace PECWSTestApp
 
         }
 
+        private void addReqDoc_decryptCmd_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                var encryptor = new AldaDexEClaimsEncryptionDemoApp.AldaDexEClaimsEncryptor();
+                addReqDoc_unecryptedInputTextUx.Text = FormatXml(encryptor.DecryptPayloadDataToXml(addReqDoc_encryptedInputTextUx.Text, cipherKeyUx.Text));
+                addReqDoc_pageControl.SelectedTab = addReqDoc_unecryptedInputPage;
+            }catch(Exception exc)
+            {
+                MessageBox.Show(exc.Message, "Exception", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+
+        }
+
         /// <summary>
         /// Sends the series numbers as one string, unchanged. The reply is decrypted and formatted
         /// like the other searches.
