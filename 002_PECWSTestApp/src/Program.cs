@@ -8,6 +8,11 @@ namespace PECWSTestApp
         [STAThread]
         static void Main()
         {
+            Application.ThreadException += (sender, e) =>
+            {
+                if (new ThreadExceptionDialog(e.Exception).ShowDialog() == DialogResult.Abort)
+                    Application.Exit();
+            };
             Application.Run(new Form1());
         }
     }
