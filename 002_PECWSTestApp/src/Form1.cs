@@ -333,7 +333,7 @@ namespace PECWSTestApp
         private void eClaimsFileCheckCmd_Click(object sender, EventArgs e)
         {
             if (string.IsNullOrEmpty(eclaimsUpload_unecryptedInputXmlUx.Text))
-                throw new Exception("Please provide the encrypted e-claims XML text");
+                throw new Exception("Please provide the unencrypted e-claims XML text");
 
             var client = CreateAldaDexService();
 

@@ -110,6 +110,10 @@ namespace PECWSTestApp.Tests
                 driver.SetText("eclaimsUpload_unecryptedInputXmlUx", "<eCLAIMS />");
                 driver.Click("eClaimsFileCheckCmd");
                 Assert.Equal("False", driver.Text("eclaimsUpload_decryptedOutputXmlUx"));
+
+                // An empty Unencrypted Input asks for that text, not for the encrypted one.
+                driver.SetText("eclaimsUpload_unecryptedInputXmlUx", "");
+                Assert.Contains("unencrypted", Assert.Throws<Exception>(() => driver.Click("eClaimsFileCheckCmd")).Message);
             }
         }
 
