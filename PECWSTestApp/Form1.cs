@@ -283,7 +283,6 @@ namespace PECWSTestApp
 
             searchCaseRate_pUserNameUx.Text = userName;
             searchEmp_pUserNameUx.Text = userName;
-            searchEmp_pUserNameUx.Text = userName;
             eclaimsUpload_pUserNameUx.Text = userName;
             claimsMapping_pUserNameUx.Text = userName;
             addReqDoc_pUserNameUx.Text = userName;
