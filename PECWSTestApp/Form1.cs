@@ -164,9 +164,9 @@ namespace PECWSTestApp
                 // three settings must be kept in that order.
                 var webProxyCredentials = 
                     new NetworkCredential(
-                        Convert.ToString(ConfigurationManager.AppSettings["WebClientProxyCode1"])
-                        ,Convert.ToString(ConfigurationManager.AppSettings["WebClientProxyCode2"])
-                        ,Convert.ToString(ConfigurationManager.AppSettings["WebClientProxyCode3"])
+                        ConfigurationManager.AppSettings["WebClientProxyCode1"]
+                        ,ConfigurationManager.AppSettings["WebClientProxyCode2"]
+                        ,ConfigurationManager.AppSettings["WebClientProxyCode3"]
                         );
 
                 // The second argument (bypassOnLocal) sends local addresses around the proxy.
@@ -430,7 +430,7 @@ namespace PECWSTestApp
         {
             try
             {
-                var encryptor = new AldaDexEClaimsEncryptionDemoApp.AldaDexEClaimsEncryptor();
+                var encryptor = new AldaDexEClaimsEncryptor();
                 addReqDoc_encryptedInputTextUx.Text = encryptor.EncryptXmlPayload(addReqDoc_unecryptedInputTextUx.Text, cipherKeyUx.Text);
                 // Copies the ciphertext into pXML so the next AddRequiredDocument call sends it,
                 // then returns to the Input tab.
@@ -447,7 +447,7 @@ namespace PECWSTestApp
         {
             try
             {
-                var encryptor = new AldaDexEClaimsEncryptionDemoApp.AldaDexEClaimsEncryptor();
+                var encryptor = new AldaDexEClaimsEncryptor();
                 addReqDoc_unecryptedInputTextUx.Text = FormatXml(encryptor.DecryptPayloadDataToXml(addReqDoc_encryptedInputTextUx.Text, cipherKeyUx.Text));
                 addReqDoc_pageControl.SelectedTab = addReqDoc_unecryptedInputPage;
             }catch(Exception exc)
